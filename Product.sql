@@ -1,0 +1,1 @@
+CREATE TABLE Product (ProductId int PRIMARY KEY, ProductName nvarchar(50), Price int);
