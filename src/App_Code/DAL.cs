@@ -35,16 +35,16 @@ public class DAL
         cmd.Parameters.AddWithValue("@2", b.Price);
         cmd.Parameters.AddWithValue("@3", b.ProductId);
         con.Open();
-        cmd.ExecuteNonQuery();
-        con.Close();
+        try { cmd.ExecuteNonQuery(); }
+        finally { con.Close(); }
     }
     public void Delete(BAL b)
     {
         cmd = new SqlCommand("Delete from Product where ProductId=@1", con);
         cmd.Parameters.AddWithValue("@1", b.ProductId);
         con.Open();
-        cmd.ExecuteNonQuery();
-        con.Close();
+        try { cmd.ExecuteNonQuery(); }
+        finally { con.Close(); }
     }
     public void Insert(BAL b)
     {
@@ -53,7 +53,7 @@ public class DAL
         cmd.Parameters.AddWithValue("@2", b.ProductNAME);
         cmd.Parameters.AddWithValue("@3", b.Price);
         con.Open();
-        cmd.ExecuteNonQuery();
-        con.Close();
+        try { cmd.ExecuteNonQuery(); }
+        finally { con.Close(); }
     }
 }
