@@ -4,7 +4,7 @@
     void Read()
     {
         b.ProductId = Convert.ToInt32(txtId.Text);
-        b.ProductNAME = txtName.Text;
+        b.ProductName = txtName.Text;
         b.Price = Convert.ToInt32(txtPrice.Text);
     }
     void btnInsert_Click(object sender, EventArgs e)

@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 public class BAL
 {
     public int ProductId { get; set; }
-    public String ProductNAME { get; set; }
+    public String ProductName { get; set; }
     public int Price { get; set; }
     DAL d = new DAL();
 	public BAL()

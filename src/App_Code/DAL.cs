@@ -31,7 +31,7 @@ public class DAL
     public void Update(BAL b)
     {
         cmd = new SqlCommand("Update Product set ProductName=@1,Price=@2 where ProductId=@3", con);
-        cmd.Parameters.AddWithValue("@1", b.ProductNAME);
+        cmd.Parameters.AddWithValue("@1", b.ProductName);
         cmd.Parameters.AddWithValue("@2", b.Price);
         cmd.Parameters.AddWithValue("@3", b.ProductId);
         con.Open();
@@ -50,7 +50,7 @@ public class DAL
     {
         cmd = new SqlCommand("Insert into Product values(@1,@2,@3)", con);
         cmd.Parameters.AddWithValue("@1", b.ProductId);
-        cmd.Parameters.AddWithValue("@2", b.ProductNAME);
+        cmd.Parameters.AddWithValue("@2", b.ProductName);
         cmd.Parameters.AddWithValue("@3", b.Price);
         con.Open();
         try { cmd.ExecuteNonQuery(); }
